@@ -148,6 +148,9 @@ namespace UnityEngine
 
         public static void SetInt(string key, int value) { Values[key] = value; }
 
+        public static float GetFloat(string key, float defaultValue = 0f) =>
+            Values.TryGetValue(key, out var value) && value is float number ? number : defaultValue;
+
         public static void SetFloat(string key, float value) { Values[key] = value; }
 
         public static void DeleteAll() { values = new Dictionary<string, object>(); }

@@ -128,14 +128,14 @@ public sealed class Oyun
     /// <summary>Presses the button of that name: calls the public method of a script in the scene, as its OnClick would.</summary>
     public void Bas(string düğme)
     {
-        var betik = sahne.betikler.FirstOrDefault(b =>
-            b.GetType().GetMethod(düğme, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly, Type.EmptyTypes) != null);
+        var betik = sahne.betikler.FirstOrDefault(b => b.GetType().GetMethod(düğme,
+            BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly, Type.EmptyTypes) != null);
         if (betik == null)
         {
             çıktı.WriteLine("no button '" + düğme + "' in scene " + sahne.ad);
             return;
         }
-        betik.GetType().GetMethod(düğme, Type.EmptyTypes).Invoke(betik, null);
+        sahne.Çağır(düğme);
         if (!Kareler())
             çıktı.Write(sahne.Ekran());
     }

@@ -92,9 +92,7 @@ namespace UnityEngine
         public static void StopAll() => waiting.Clear();
     }
 
-    public class YieldInstruction { }
-
-    public sealed class WaitForSeconds : YieldInstruction
+    public sealed class WaitForSeconds
     {
         internal readonly float seconds;
 
@@ -204,10 +202,8 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
-        /// <summary>The state last asked for; there is no animation to run.</summary>
-        public int playing { get; private set; } = -1;
-
-        public void Play(int stateNameHash) { playing = stateNameHash; }
+        /// <summary>There is no animation to run here.</summary>
+        public void Play(int stateNameHash) { }
     }
 }
 

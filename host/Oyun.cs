@@ -103,11 +103,10 @@ public sealed class Oyun
 
     /// <summary>
     /// Runs frames until no coroutine is waiting, loading each scene asked for after its frame; a
-    /// new scene's screen is shown after its first frame. Tells whether a scene was loaded.
+    /// new scene's screen is shown after its first frame.
     /// </summary>
-    bool Kareler()
+    void Kareler()
     {
-        var yüklendi = false;
         do
         {
             Time.time += kareSüresi;
@@ -117,12 +116,10 @@ public sealed class Oyun
             {
                 çıktı.Write(gösterilecek.Ekran());
                 gösterilecek = null;
-                yüklendi = true;
             }
             if (Application.requestedLevel != null)
                 Yükle(Application.requestedLevel);
         } while (Coroutine.Waiting > 0 || gösterilecek != null);
-        return yüklendi;
     }
 
     /// <summary>Presses the button of that name: calls the public method of a script in the scene, as its OnClick would.</summary>
@@ -135,8 +132,10 @@ public sealed class Oyun
             çıktı.WriteLine("no button '" + düğme + "' in scene " + sahne.ad);
             return;
         }
+        var basılan = sahne;
         sahne.Çağır(düğme);
-        if (!Kareler())
+        Kareler();
+        if (sahne == basılan)
             çıktı.Write(sahne.Ekran());
     }
 }

@@ -867,6 +867,7 @@ public partial class kontrol_deneme : MonoBehaviour
             araba1_jant7_4.SetActive(false);
 
             araba1_jant8_1.SetActive(false);
+            araba1_jant8_2.SetActive(false);
             araba1_jant8_3.SetActive(false);
             araba1_jant8_4.SetActive(false);
 

@@ -852,6 +852,7 @@ public void jant_secim_sol()
                 araba1_jant7_4.SetActive(false);
 
                 araba1_jant8_1.SetActive(false);
+                araba1_jant8_2.SetActive(false);
                 araba1_jant8_3.SetActive(false);
                 araba1_jant8_4.SetActive(false);
 

@@ -29,14 +29,14 @@ public class level_sistem : MonoBehaviour {
 			level_yazı.text = "01";
 		}
 
-		else if (para_level > 5000 && para_level <= 15000 ) 
+		else if (para_level > 5000 && para_level <= 10000 ) 
 		{
 				level.value = 0.15f;
 				level_deger = 2;
 			level_yazı.text = "02";
 		}
 
-		else if (para_level > 5000 && para_level <= 15000 ) 
+		else if (para_level > 10000 && para_level <= 15000 ) 
 		{
 				level.value = 0.2f;
 				level_deger = 3;

@@ -164,6 +164,8 @@ public class KuralTests : Yardım
     [Theory]
     [InlineData(5000, "01")]
     [InlineData(5001, "02")]
+    [InlineData(10000, "02")]
+    [InlineData(10001, "03")]
     [InlineData(550000, "17")]
     [InlineData(550001, "18")]
     public void Level_table_bounds(int kazanç, string level)
